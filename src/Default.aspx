@@ -1,0 +1,2 @@
+<%@ Page Language="C#" Inherits="ESampleWebTester.WebForm1" %>
+<html><body></body></html>
